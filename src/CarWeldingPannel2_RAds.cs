@@ -1,0 +1,124 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using UnityEngine.Advertisements;
+using daVinci;
+using admob;
+/// <summary>
+/// Same ad flow as CarWeldingPannel_RAds, but uses the key 2CWP2 so this panel's unlock is stored
+/// apart from CWP2.
+/// </summary>
+public class CarWeldingPannel2_RAds : MonoBehaviour
+{
+
+
+    public GameObject Point;
+    public GameObject L2;
+    public AudioClip Click;
+
+
+
+    bool StartAppAds;
+    bool heyzaponce;
+
+
+
+    void Start()
+    {
+
+        // The Vungle finish handler is empty, so finishing the ad has no effect on the unlock.
+        Vungle.onAdFinishedEvent += (placementID, args) => { };
+
+
+        admob.Admob.Instance().loadRewardedVideo("YOUR_ADMOB_REWARDED_AD_UNIT_ID");
+        admob.Admob.Instance().rewardedVideoEventHandler += onRewardedEvent;
+
+    }
+
+
+    void onRewardedEvent(string eventName, string msg)
+    {
+        if (eventName == admob.AdmobEvent.onRewarded)
+        {
+        }
+    }
+
+    public void Button2()
+    {
+        AudioSource.PlayClipAtPoint(Click, transform.position);
+        print("RAdsWork");
+        ViewVideoAd();
+    }
+
+
+
+    /// <summary>
+    /// Tries Vungle, then AdMob rewarded, then AdMob interstitial, then Unity Ads. 2CWP2 is written
+    /// only on the first three paths, when the ad is shown.
+    /// </summary>
+    public void ViewVideoAd()
+    {
+        if (Vungle.isAdvertAvailable("YOUR_VUNGLE_PLACEMENT_ID"))
+        {
+            Point.SetActive(true);
+            PlayerPrefs.SetInt("2CWP2", 1);
+            Vungle.playAd("YOUR_VUNGLE_PLACEMENT_ID");
+        }
+        else if (admob.Admob.Instance().isRewardedVideoReady())
+        {
+            Point.SetActive(true);
+            PlayerPrefs.SetInt("2CWP2", 1);
+            admob.Admob.Instance().showRewardedVideo();
+            admob.Admob.Instance().loadRewardedVideo("YOUR_ADMOB_REWARDED_AD_UNIT_ID");
+        }
+        else if (admob.Admob.Instance().isInterstitialReady())
+        {
+            admob.Admob.Instance().showInterstitial();
+            admob.Admob.Instance().loadInterstitial();
+            PlayerPrefs.SetInt("2CWP2", 1);
+            Point.SetActive(true);
+        }
+        else
+        {
+            ShowAD("rewardedVideoZone");
+        }
+    }
+
+
+    public void ShowAD(string zone = "rewardedVideoZone")
+    {
+        var options = new ShowOptions();
+        options.resultCallback = AdCallbackhanler4;
+        Advertisement.Show(zone, options);
+    }
+
+
+    void AdCallbackhanler4(ShowResult result)
+    {
+        switch (result)
+        {
+            case ShowResult.Finished:
+                break;
+            case ShowResult.Skipped:
+                Debug.Log("Ad Skipped");
+                break;
+            case ShowResult.Failed:
+                Debug.Log("Ad failed");
+                break;
+        }
+    }
+
+
+    void Update()
+    {
+// GetInt returns 0 for a missing key, so L2 stays visible until the first unlock.
+if (PlayerPrefs.GetInt("2CWP2") == 1)
+{
+    L2.SetActive(false);
+}
+
+        
+
+
+    }
+}

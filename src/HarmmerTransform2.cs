@@ -1,0 +1,68 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class HarmmerTransform2 : MonoBehaviour {
+
+    public static bool dragging = false;
+
+    private float distance;
+    public GameObject Harmer;
+    public static bool HarmerOff;
+    public Transform Object;
+    private Color mouseOverColor = Color.blue;
+    private Color originalColor = Color.yellow;
+
+    // Use this for initialization
+    void Start () {
+
+        // This also clears the shared "HarmerCheck" counter, so whichever script starts last
+        // resets it to zero.
+        PlayerPrefs.DeleteKey("HarmerCheck");
+
+    }
+
+    void OnMouseEnter()
+    {
+    }
+
+    void OnMouseExit()
+    {
+    }
+
+
+
+
+
+    void OnMouseDown()
+    {
+        // The distance is fixed at press time so the ray point in Update keeps the object on a
+        // sphere of that radius around the camera.
+        distance = Vector3.Distance(transform.position, Camera.main.transform.position);
+        dragging = true;
+    }
+
+
+
+    void OnMouseUp()
+    {
+        // On release the object goes back to the same fixed pose the other hammer script uses.
+        Object.transform.position = new Vector3(-682.21f, 897.20f, -30.00f);
+        Object.localEulerAngles = new Vector3(0, 180, 0);
+        Harmer.GetComponent<Animation>().Play("FlushAnim1");
+        print("off");
+        dragging = false;
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (dragging)
+        {
+            Ray rayMouse = Camera.main.ScreenPointToRay(Input.mousePosition);
+            Vector3 rayPoint = rayMouse.GetPoint(distance);
+            transform.position = rayPoint;
+        }
+    }
+
+}

@@ -1,0 +1,34 @@
+using UnityEngine;
+
+/// <summary>
+/// Button handlers for the two rust removers. Each one hides the panel and shows the chosen
+/// remover.
+/// </summary>
+public class L2RustRemover : MonoBehaviour {
+
+	public AudioClip Click;
+	public GameObject RustPannel;
+	public GameObject RustRem;
+	public GameObject More;
+
+	public void RustRemover1()
+	{
+		AudioSource.PlayClipAtPoint(Click,transform.position);
+		More.SetActive(true);
+		RustPannel.SetActive(false);
+		RustRem.SetActive(true);
+		// Both keys are written so that exactly one of "L2RR1" and "L2RR2" is 1.
+		PlayerPrefs.SetInt("L2RR1",1);
+		PlayerPrefs.SetInt("L2RR2",0);
+	}
+
+	public void RustRemover2()
+	{
+		AudioSource.PlayClipAtPoint(Click,transform.position);
+		More.SetActive(true);
+		RustPannel.SetActive(false);
+		RustRem.SetActive(true);
+		PlayerPrefs.SetInt("L2RR1",0);
+		PlayerPrefs.SetInt("L2RR2",1);
+	}
+}

@@ -1,0 +1,125 @@
+using UnityEngine;
+using admob;
+using UnityEngine.Advertisements;
+
+/// <summary>
+/// Second ad-backed unlock button. It uses key L3CWH22 instead of L3CWH2, so the two buttons unlock
+/// independently. When an ad can be shown, Point is activated, the key is set and L2 stays hidden
+/// from then on.
+/// </summary>
+public class L3CarHarmerPannel_RAds2 : MonoBehaviour
+{
+    public AudioClip Click;
+    public GameObject Point;
+    public GameObject L2;
+
+    private bool StartAppAds;
+    private bool heyzaponce;
+    // Start is called before the first frame update
+    void Start()
+    {
+        Vungle.onAdFinishedEvent += (placementID, args) => { };
+        Admob.Instance().loadRewardedVideo("YOUR_ADMOB_REWARDED_AD_UNIT_ID");
+        Admob.Instance().rewardedVideoEventHandler += onRewardedEvent;
+
+    }
+
+    void onRewardedEvent(string eventName, string msg)
+    {
+        if (eventName == AdmobEvent.onRewarded)
+        {
+
+
+        }
+
+    }
+
+    public void Button2()
+    {
+        AudioSource.PlayClipAtPoint(Click, transform.position);
+        print("RAdsWork");
+        ViewVideoAd();
+
+
+
+    }
+
+  /// <summary>
+  /// Networks are tried in a fixed order: Vungle, AdMob rewarded, AdMob interstitial, then Unity
+  /// Ads. Only the first available one is used.
+  /// </summary>
+  public void ViewVideoAd()
+    {
+        if (Vungle.isAdvertAvailable("YOUR_VUNGLE_PLACEMENT_ID"))
+        {
+            Point.SetActive(true);
+            PlayerPrefs.SetInt("L3CWH22", 1);
+            Vungle.playAd("YOUR_VUNGLE_PLACEMENT_ID");
+        }
+        else
+        if (Admob.Instance().isRewardedVideoReady())
+        {
+            Point.SetActive(true);
+            PlayerPrefs.SetInt("L3CWH22", 1);
+            Admob.Instance().showRewardedVideo();
+
+            // Requesting the next rewarded video right after showing one lets a later tap find it
+            // ready.
+            Admob.Instance().loadRewardedVideo("YOUR_ADMOB_REWARDED_AD_UNIT_ID");
+
+
+        }
+        else if (Admob.Instance().isInterstitialReady())
+        {
+            Admob.Instance().showInterstitial();
+            Admob.Instance().loadInterstitial();
+            PlayerPrefs.SetInt("L3CWH22", 1);
+            Point.SetActive(true);
+
+        }
+        else
+        {
+            // Last fallback. The Unity Ads result is delivered to AdCallbackhanler4.
+            ShowAD("rewardedVideoZone");
+        }
+    }
+
+
+    public void ShowAD(string zone = "rewardedVideoZone")
+    {
+
+        ShowOptions options = new ShowOptions();
+        options.resultCallback = AdCallbackhanler4;
+
+        Advertisement.Show(zone, options);
+
+    }
+
+    void AdCallbackhanler4(ShowResult result)
+    {
+        switch (result)
+        {
+            case ShowResult.Finished:
+                break;
+            case ShowResult.Skipped:
+                Debug.Log("Ad Skipped");
+                break;
+            case ShowResult.Failed:
+                Debug.Log("Ad failed");
+                break;
+        }
+    }
+
+
+
+    // Update is called once per frame
+    void Update()
+    {
+        // A missing key reads as 0, so L2 stays visible until an ad path has stored 1. The key
+        // persists, so it stays hidden in later sessions.
+        if (PlayerPrefs.GetInt("L3CWH22") == 1)
+        {
+            L2.SetActive(false);
+        }
+    }
+}

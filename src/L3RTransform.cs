@@ -1,0 +1,60 @@
+using UnityEngine;
+
+public class L3RTransform : MonoBehaviour
+{
+	public static bool dragging = false;
+    private float distance;
+    public Transform Tray;
+    public static bool RustOff;
+    Color mouseOverColor = Color.blue;
+    Color originalColor = Color.yellow;
+    // Use this for initialization
+    void Start()
+    {
+        RustOff = false;
+    }
+
+    void OnMouseEnter()
+    {
+
+    }
+
+    void OnMouseExit()
+    {
+
+    }
+
+    void OnMouseDown()
+    {
+        // Depth is taken once on press, so the object stays the same distance from the camera for
+        // the whole drag.
+        distance = Vector3.Distance(transform.position, Camera.main.transform.position);
+        dragging = true;
+
+    }
+    void OnMouseUp()
+    {
+
+
+        // Release resets Tray, which may be a different object from this one, to a fixed pose.
+        Tray.transform.position = new Vector3(-680.08f, 901.93f, -30.04944f);
+        Tray.localEulerAngles = new Vector3(0, 0, 0);
+
+        print("Red");
+
+        dragging = false;
+		
+    }
+    // Update is called once per frame
+    void Update()
+    {
+        if (dragging)
+        {
+            Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
+            Vector3 rayPoint = ray.GetPoint(distance);
+            transform.position = rayPoint;
+        }
+        
+    }
+
+}

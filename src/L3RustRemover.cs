@@ -1,0 +1,34 @@
+using UnityEngine;
+
+/// <summary>
+/// Buttons that pick one of two rust removers.
+/// </summary>
+public class L3RustRemover : MonoBehaviour
+{
+    public AudioClip Click;
+    public GameObject RustPannel;
+    public GameObject RustRem;
+    public GameObject More;
+
+    public void RustRemover1()
+    {
+        AudioSource.PlayClipAtPoint(Click, transform.position);
+        More.SetActive(true);
+        RustPannel.SetActive(false);
+        RustRem.SetActive(true);
+        // The two keys are always written as opposites. L3RustRemoverPlayerPref reads them to show
+        // the pick.
+        PlayerPrefs.SetInt("L3RR1", 1);
+        PlayerPrefs.SetInt("L3RR2", 0);
+    }
+    public void RustRemover2()
+    {
+        AudioSource.PlayClipAtPoint(Click, transform.position);
+        More.SetActive(true);
+        RustPannel.SetActive(false);
+        RustRem.SetActive(true);
+
+        PlayerPrefs.SetInt("L3RR1", 0);
+        PlayerPrefs.SetInt("L3RR2", 1);
+    }
+}

@@ -1,0 +1,29 @@
+using UnityEngine;
+
+/// <summary>
+/// Shows whichever rust remover the saved flags select, checked every frame.
+/// </summary>
+public class L3RustRemoverPlayerPref : MonoBehaviour
+{
+    public GameObject RustRemover1;
+    public GameObject RustRemover2;
+
+
+    // Update is called once per frame
+    void Update()
+    {
+        // "L3RR1" wins if both keys are 1. If neither is 1, both objects keep their current state.
+        if (PlayerPrefs.GetInt("L3RR1") == 1)
+        {
+            RustRemover1.SetActive(true);
+            RustRemover2.SetActive(false);
+
+        }
+        else if (PlayerPrefs.GetInt("L3RR2") == 1)
+        {
+            RustRemover1.SetActive(false);
+            RustRemover2.SetActive(true);
+
+        }
+    }
+}
