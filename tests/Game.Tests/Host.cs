@@ -11,12 +11,21 @@ static class Host
 {
 	public const float Step = 0.02f;
 
-	/// <summary>A new empty scene, with saved settings cleared and time running.</summary>
+	/// <summary>A new empty scene, with saved settings cleared, time running and the statics reset as
+	/// the level select screen resets them.</summary>
 	public static void Reset()
 	{
 		Load("Test");
 		Time.timeScale = 1;
+		SelectLevel select = Make<SelectLevel>();
+		select.Level1();
+		select.Level2();
+		select.Level3();
+		Load("Test");
 		PlayerPrefs.DeleteAll();
+		GameObject camera = new GameObject("Main Camera") { tag = "MainCamera" };
+		camera.AddComponent<Camera>();
+		camera.transform.position = new Vector3(-682, 897, -100);
 		admob.Admob.Instance().removeBanner("defaultBanner");
 		LanteVexADS.requested = null;
 	}
@@ -28,11 +37,9 @@ static class Host
 	}
 
 	/// <summary>A new object carrying the script, with each inspector field filled as its scene would.</summary>
-	public static T Make<T>(string tag = "Untagged") where T : Component, new()
+	public static T Make<T>(GameObject on = null) where T : Component, new()
 	{
-		GameObject go = Object(typeof(T).Name);
-		go.tag = tag;
-		T script = go.AddComponent<T>();
+		T script = (on ?? Object(typeof(T).Name)).AddComponent<T>();
 		foreach (FieldInfo f in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance))
 		{
 			if (f.GetValue(script) != null) continue;
@@ -65,6 +72,15 @@ static class Host
 	}
 
 	public static string SceneName => SceneManager.GetActiveScene().name;
+
+	/// <summary>Presses the tool, moves the pointer to <paramref name="mouse"/> for a frame and lets go.</summary>
+	public static void Drag(Component tool, Vector3 mouse)
+	{
+		tool.gameObject.SendMessage("OnMouseDown");
+		Input.mousePosition = mouse;
+		Frames(Step);
+		tool.gameObject.SendMessage("OnMouseUp");
+	}
 
 	/// <summary>Sends a trigger message from a collider of an object with this tag, as the physics would.</summary>
 	public static void Touch(Component target, string tag, string message = "OnTriggerEnter2D")

@@ -1,0 +1,106 @@
+using UnityEngine;
+using Xunit;
+
+public class WashTests
+{
+	public WashTests() => Host.Reset();
+
+	[Fact]
+	public void Level1DryerOverTheCarRunsTheTimerAndTheNextReleaseOpensTheTowelPanel()
+	{
+		CarTriggerDryEnter car = Host.Make<CarTriggerDryEnter>();
+		DryTimer timer = Host.Make<DryTimer>(car.DryTimeScript);
+		timer.enabled = false;
+		CarDryTransform dryer = Host.Make<CarDryTransform>();
+		dryer.Score.SetActive(false);
+		dryer.TowerPannel.SetActive(false);
+		Host.Frames(Host.Step);
+
+		Host.Touch(car, "Flush");
+		Assert.False(timer.enabled);
+		Host.Touch(car, "Dry");
+		Assert.True(timer.enabled && car.Dry1Effect.activeSelf);
+		Host.Frames(6);
+		Assert.True(CarDryTransform.DryOff);
+		Assert.False(timer.DryTimerPannel.activeSelf);
+		Host.Drag(dryer, new Vector3(100, 100, 0));
+		Assert.Equal(new Vector3(-682.21f, 897.2f, -30f), dryer.Object.position);
+		Host.Frames(1.1f);
+		Assert.True(dryer.Score.activeSelf && dryer.TowerPannel.activeSelf);
+		Assert.False(dryer.Dry.activeSelf);
+	}
+
+	[Fact]
+	public void Level3FlushOverTheCarCountsDownOnlyWhileThereAndTheNextReleaseOpensTheSpongePanel()
+	{
+		L3CarTriggerEnterFlush car = Host.Make<L3CarTriggerEnterFlush>();
+		L3FlushTimer timer = Host.Make<L3FlushTimer>(car.FlushTimeScript);
+		timer.enabled = false;
+		L3DragTransform flush = Host.Make<L3DragTransform>();
+		flush.Score.SetActive(false);
+		flush.SpongePannel.SetActive(false);
+		Host.Frames(Host.Step);
+
+		Host.Touch(car, "Flush", "OnTriggerStay2D");
+		Assert.True(timer.enabled && car.WaterFall.activeSelf);
+		Host.Frames(2.5f);
+		Host.Touch(car, "Flush", "OnTriggerExit2D");
+		Assert.False(timer.enabled || car.WaterFall.activeSelf);
+		int left = timer.Seconds;
+		Host.Frames(5);
+		Assert.Equal(left, timer.Seconds);
+		Host.Drag(flush, new Vector3(10, 10, 0));
+		Host.Frames(1.1f);
+		Assert.False(flush.Score.activeSelf);
+
+		Host.Touch(car, "Flush", "OnTriggerStay2D");
+		Host.Frames(3.5f);
+		Assert.True(L3DragTransform.FlashOff);
+		Assert.False(timer.FlushTimerPannel.activeSelf);
+		Host.Drag(flush, new Vector3(10, 10, 0));
+		Host.Frames(1.1f);
+		Assert.True(flush.Score.activeSelf && flush.SpongePannel.activeSelf);
+		Assert.False(flush.Flash.activeSelf);
+	}
+
+	[Fact]
+	public void Level3DryerOverTheCarRunsTheTimerAndTheNextReleaseOpensTheTowelPanel()
+	{
+		L3CarTriggerDryEnter car = Host.Make<L3CarTriggerDryEnter>();
+		L3DryTimer timer = Host.Make<L3DryTimer>(car.DryTimeScript);
+		timer.enabled = false;
+		L3CarDryTransform dryer = Host.Make<L3CarDryTransform>();
+		dryer.TowerPannel.SetActive(false);
+		Host.Frames(Host.Step);
+
+		Host.Touch(car, "Flush", "OnTriggerStay2D");
+		Assert.False(timer.enabled);
+		Host.Touch(car, "Dry", "OnTriggerStay2D");
+		Host.Frames(6);
+		Assert.True(L3CarDryTransform.DryOff);
+		Host.Drag(dryer, new Vector3(10, 10, 0));
+		Host.Frames(1.1f);
+		Assert.True(dryer.TowerPannel.activeSelf);
+		Assert.False(dryer.Dry.activeSelf);
+	}
+
+	[Fact]
+	public void Level2TowelTimerRunsOutAndTheNextReleaseShowsScoreAndPutsTheTowelAway()
+	{
+		L2TowerTimer timer = Host.Make<L2TowerTimer>();
+		L2CarTowerTransform towel = Host.Make<L2CarTowerTransform>();
+		towel.Score.SetActive(false);
+		Host.Frames(4.5f);
+		Host.Drag(towel, new Vector3(10, 10, 0));
+		Host.Frames(1.1f);
+		Assert.False(towel.Score.activeSelf);
+
+		Host.Frames(1);
+		Assert.True(L2CarTowerTransform.TowerOff);
+		Assert.False(timer.TowerTimerPannel.activeSelf);
+		Host.Drag(towel, new Vector3(10, 10, 0));
+		Host.Frames(1.1f);
+		Assert.True(towel.Score.activeSelf);
+		Assert.False(towel.Tower.activeSelf);
+	}
+}
