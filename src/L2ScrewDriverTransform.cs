@@ -72,7 +72,7 @@ public class L2ScrewDriverTransform : MonoBehaviour
         
        if( PlayerPrefs.GetInt("ScrewCheck") >= 3)
        {
-           ScrewDriverTransform.ScrewOff = true;
+           ScrewOff = true;
        }
 
         if(ScrewOff)

@@ -48,7 +48,7 @@ public class L2StarsCounter : MonoBehaviour {
 		// Bubble2 limits this block to one run. Without it, the HUD would be hidden and t1
 		// scheduled again on every frame.
 		if (PlayerPrefs.GetInt ("Star") >= 20 && Bubble2 == true) {
-			CarTowerTransform.TowerOff = true;
+			L2CarTowerTransform.TowerOff = true;
 			TowerPannel.SetActive (false);
 			MoreTowerButton.SetActive (false);
 			BigStars.SetActive (true);

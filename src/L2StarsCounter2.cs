@@ -41,7 +41,7 @@ public class L2StarsCounter2 : MonoBehaviour {
             {
                 Hand.SetActive(false);
                
-                CarToweTransform2.TowerOff = true;
+                L2CarToweTransform2.TowerOff = true;
 				TowerPannel.SetActive (false);
 				MoreTowerButton.SetActive (false);
 				BigStars.SetActive (true);

@@ -32,8 +32,8 @@ public class L3CarToweTransform2 : MonoBehaviour
     void t1()
     {
 
-        // Stores L2Lock3 = 1 when this tower finishes, in addition to showing the score.
-        PlayerPrefs.SetInt("L2Lock3", 1);
+        // Stores L3Lock3 = 1 when this tower finishes, in addition to showing the score.
+        PlayerPrefs.SetInt("L3Lock3", 1);
         Score.SetActive(true);
         TowerButtonMore.SetActive(false);
         Tower.SetActive(false);

@@ -73,7 +73,7 @@ public class L3ScrewDriverTransform : MonoBehaviour {
         // GetInt returns 0 for the deleted key, so this check stays false until ScrewCheck reaches
         // 3.
         if (PlayerPrefs.GetInt("ScrewCheck") >= 3) {
-            ScrewDriverTransform.ScrewOff = true;
+            ScrewOff = true;
         }
         if (ScrewOff) {
             Invoke("t1", 1);

@@ -60,7 +60,7 @@ public class L3StarsCounter : MonoBehaviour
 		}
 		if (PlayerPrefs.GetInt("Star") >= 20 && Bubble2)
 		{
-			CarTowerTransform.TowerOff = true;
+			L3CarTowerTransform.TowerOff = true;
 			TowerPannel.SetActive(false);
 			MoreTowerButton.SetActive(false);
 			BigStars.SetActive(true);

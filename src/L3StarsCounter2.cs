@@ -51,7 +51,7 @@ public class L3StarsCounter2 : MonoBehaviour
 			if (Bubble2)
 			{
 				Hand.SetActive(false);
-				CarToweTransform2.TowerOff = true;
+				L3CarToweTransform2.TowerOff = true;
 				TowerPannel.SetActive(false);
 				MoreTowerButton.SetActive(false);
 				BigStars.SetActive(true);

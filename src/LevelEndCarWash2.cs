@@ -38,7 +38,7 @@ public class LevelEndCarWash2 : MonoBehaviour
 			LanteVexADS.LevelCompletedAD();
 		}
 		// Persisted unlock for the next car in this level. Nothing in this class sets it back.
-		PlayerPrefs.SetInt("2L1Lock2", 1);
+		PlayerPrefs.SetInt("L2Lock2", 1);
 
 		SelectCarWithTasks.SetActive(true);
 		CarWashBackground.SetActive(false);

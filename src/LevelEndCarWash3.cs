@@ -38,7 +38,7 @@ public class LevelEndCarWash3 : MonoBehaviour
 			LanteVexADS.LevelCompletedAD();
 		}
 		// Persisted unlock for the next car in this level. This class never resets it.
-		PlayerPrefs.SetInt("3L1Lock2", 1);
+		PlayerPrefs.SetInt("L3Lock2", 1);
 
 		SelectCarWithTasks.SetActive(true);
 		CarWashBackground.SetActive(false);

@@ -35,14 +35,14 @@ public class ScrewDriverPannel_RAds : MonoBehaviour {
     // resort.
     if (Vungle.isAdvertAvailable("REWARDED-PLACEMENT-ID")) {
        
-        PlayerPrefs.SetInt("SDP2",1);
+        PlayerPrefs.SetInt("SDP22",1);
         Vungle.playAd("REWARDED-PLACEMENT-ID");
     } else
 
 	if (Admob.Instance().isRewardedVideoReady()) {
 
 
-      PlayerPrefs.SetInt("SDP2",1);
+      PlayerPrefs.SetInt("SDP22",1);
       Admob.Instance().showRewardedVideo();
       // Queues the next rewarded video right after showing this one.
       Admob.Instance().loadRewardedVideo("ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX");
