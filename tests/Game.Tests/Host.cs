@@ -39,7 +39,10 @@ static class Host
 	/// <summary>A new object carrying the script, with each inspector field filled as its scene would.</summary>
 	public static T Make<T>(GameObject on = null) where T : Component, new()
 	{
-		T script = (on ?? Object(typeof(T).Name)).AddComponent<T>();
+		GameObject go = on ?? Object(typeof(T).Name);
+		bool active = go.activeSelf;
+		go.SetActive(false);
+		T script = go.AddComponent<T>();
 		foreach (FieldInfo f in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance))
 		{
 			if (f.GetValue(script) != null) continue;
@@ -50,8 +53,12 @@ static class Host
 			else if (f.FieldType == typeof(AudioSource)) f.SetValue(script, Object(f.Name).GetComponent<AudioSource>());
 			else if (f.FieldType == typeof(AudioClip)) f.SetValue(script, new AudioClip());
 		}
+		go.SetActive(active);
 		return script;
 	}
+
+	/// <summary><see cref="Make{T}"/> for a script type known at run time.</summary>
+	public static dynamic Make(System.Type type) => typeof(Host).GetMethod("Make", 1, new[] { typeof(GameObject) }).MakeGenericMethod(type).Invoke(null, new object[] { null });
 
 	/// <summary>An object with the components the scripts ask for on what they are wired to.</summary>
 	public static GameObject Object(string name, string tag = "Untagged")

@@ -16,7 +16,7 @@ public class StarsTests
 	[InlineData(typeof(L3StarsCounter2), typeof(L3CarToweTransform2), "L3Lock3", "Level1_2EndPannel")]
 	public void TwentyStarsEndTheTowelStepAndOpenTheEndPanelFourSecondsLater(Type counterType, Type towel, string lockKey, string endPanel)
 	{
-		dynamic counter = typeof(Host).GetMethod("Make").MakeGenericMethod(counterType).Invoke(null, new object[] { null });
+		dynamic counter = Host.Make(counterType);
 		GameObject end = (GameObject)counterType.GetField(endPanel).GetValue(counter);
 		end.SetActive(false);
 		counter.BigStars.SetActive(false);
