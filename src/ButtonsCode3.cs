@@ -192,7 +192,7 @@ public class ButtonsCode3 : MonoBehaviour
 		PlayerPrefs.SetInt("L3Tyre_L5", 0);
 		PlayerPrefs.SetInt("L3Tyre_L6", 0);
 		PlayerPrefs.SetInt("L3Tyre_R1", 0);
-		PlayerPrefs.SetInt("L3LTyre_R2", 0);
+		PlayerPrefs.SetInt("L3Tyre_R2", 0);
 		PlayerPrefs.SetInt("L3Tyre_R3", 0);
 		PlayerPrefs.SetInt("L3Tyre_R4", 0);
 		PlayerPrefs.SetInt("L3Tyre_R5", 0);

@@ -122,8 +122,8 @@ public class L3ScrewTyreChangePlayerPref_L : MonoBehaviour {
         ButtonL.SetActive(false);
         TyreChoicePannel.SetActive(false);
         PlayerPrefs.SetInt("L3Tyre_L1", 0);
-        PlayerPrefs.SetInt("L3Tyre_L2", 0);
-        PlayerPrefs.SetInt("L3Tyre_L3", 1);
+        PlayerPrefs.SetInt("L3Tyre_L2", 1);
+        PlayerPrefs.SetInt("L3Tyre_L3", 0);
         PlayerPrefs.SetInt("L3Tyre_L4", 0);
         PlayerPrefs.SetInt("L3Tyre_L5", 0);
         PlayerPrefs.SetInt("L3Tyre_L6", 0);

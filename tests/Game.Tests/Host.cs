@@ -58,7 +58,7 @@ static class Host
 	}
 
 	/// <summary><see cref="Make{T}"/> for a script type known at run time.</summary>
-	public static dynamic Make(System.Type type) => typeof(Host).GetMethod("Make", 1, new[] { typeof(GameObject) }).MakeGenericMethod(type).Invoke(null, new object[] { null });
+	public static dynamic Make(System.Type type, GameObject on = null) => typeof(Host).GetMethod("Make", 1, new[] { typeof(GameObject) }).MakeGenericMethod(type).Invoke(null, new object[] { on });
 
 	/// <summary>An object with the components the scripts ask for on what they are wired to.</summary>
 	public static GameObject Object(string name, string tag = "Untagged")

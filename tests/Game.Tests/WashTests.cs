@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 using Xunit;
 
@@ -102,5 +103,75 @@ public class WashTests
 		Host.Frames(1.1f);
 		Assert.True(towel.Score.activeSelf);
 		Assert.False(towel.Tower.activeSelf);
+	}
+
+	[Fact]
+	public void Level1FlushOverTheCarRunsTheWaterAndItsTimerWhichHidesItsPanelAtZero()
+	{
+		CarTriggerEnterFlush car = Host.Make<CarTriggerEnterFlush>();
+		FlushTimer timer = Host.Make<FlushTimer>(car.FlushTimeScript);
+		timer.enabled = false;
+		Host.Frames(Host.Step);
+		Host.Touch(car, "Dry");
+		Assert.False(timer.enabled);
+		Host.Touch(car, "Flush");
+		Assert.True(timer.enabled && car.WaterFall.activeSelf && car.Sand.GetComponent<Animator>().enabled);
+		Host.Frames(6);
+		Assert.False(timer.FlushTimerPannel.activeSelf);
+		Host.Touch(car, "Flush", "OnTriggerExit2D");
+		Assert.False(timer.enabled || car.WaterFall.activeSelf);
+	}
+
+	[Theory]
+	[InlineData(typeof(CarWashSponge2PlayerPref))]
+	[InlineData(typeof(L2CarWashSponge2PlayerPref))]
+	[InlineData(typeof(L3CarWashSponge2PlayerPref))]
+	public void ClothChoiceShowsThatCleanerOnly(Type clothType)
+	{
+		dynamic cloth = Host.Make(clothType);
+		Host.Frames(Host.Step);
+		cloth.Spong3();
+		Assert.True(cloth.SpongeCleanerParent.activeSelf && cloth.SpongeCleaner3.activeSelf);
+		Assert.False(cloth.SpongeCleaner2.activeSelf || cloth.Sponge.activeSelf || cloth.More.activeSelf);
+	}
+
+	[Fact]
+	public void LongBrushCleansTheStainsOnceAndTheRinseButtonAppears()
+	{
+		LongBrush stains = Host.Make<LongBrush>();
+		WaterCleanerON rinse = Host.Make<WaterCleanerON>();
+		rinse.Score.SetActive(false);
+		Host.Touch(stains, "Sponge");
+		Host.Frames(Host.Step);
+		Assert.True(stains.Water1.activeSelf && stains.gameObject.activeSelf);
+		Host.Touch(stains, "LongBrush");
+		Host.Touch(rinse, "LongBrush");
+		Host.Frames(Host.Step);
+		Assert.True(stains.Water1Clean.activeSelf && stains.Water4Clean.activeSelf);
+		Assert.False(stains.Water1.activeSelf);
+		Assert.True(rinse.Score.activeSelf && rinse.WaterCleaner.activeSelf);
+		Assert.False(rinse.Bubble1.activeSelf || rinse.More.activeSelf);
+		stains.Water1.SetActive(true);
+		Host.Touch(stains, "LongBrush");
+		Assert.True(stains.Water1.activeSelf);
+	}
+
+	[Theory]
+	[InlineData(typeof(WaterCleaner))]
+	[InlineData(typeof(L2WaterCleaner))]
+	public void RinseRunsForFourSecondsThenOpensTheDryerPicker(Type rinseType)
+	{
+		dynamic rinse = Host.Make(rinseType);
+		rinse.CarDryPannel.SetActive(false);
+		Host.Frames(Host.Step);
+		Assert.False(rinse.Sponge2.activeSelf);
+		rinse.WaterCleanerButton();
+		Assert.Equal("CarWash1", ((GameObject)rinse.WaterLayer).GetComponent<Animation>().clip);
+		Assert.True(rinse.WaterCleanerCar.activeSelf);
+		Host.Frames(3.9f);
+		Assert.False(rinse.CarDryPannel.activeSelf);
+		Host.Frames(0.2f);
+		Assert.True(rinse.CarDryPannel.activeSelf && rinse.Score.activeSelf);
+		Assert.False(rinse.WaterCleanerCar.activeSelf);
 	}
 }

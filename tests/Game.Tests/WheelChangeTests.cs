@@ -66,4 +66,43 @@ public class WheelChangeTests
 		Host.Frames(5.6f);
 		Assert.True(right.Score.activeSelf && right.Fuel.activeSelf);
 	}
+
+	[Fact]
+	public void Level2OldNutsThenNewTyresThenNewNutsEndWithFuel()
+	{
+		L2TyreR2 lastRing = Host.Make<L2TyreR2>();
+		lastRing.enabled = false;
+		lastRing.Fuel.SetActive(false);
+		L2TyreL2 newLeft = Host.Make<L2TyreL2>();
+		newLeft.enabled = false;
+		newLeft.RingR1 = lastRing.gameObject;
+		L2TyreR oldRight = Host.Make<L2TyreR>();
+		L2TyreL oldLeft = Host.Make<L2TyreL>();
+		oldLeft.TyreR = oldRight.gameObject;
+		oldRight.TyreLButton.SetActive(false);
+		L2TyreChangeLButton leftButton = Host.Make<L2TyreChangeLButton>();
+		leftButton.TyreChoicePannel1.SetActive(false);
+		L2ScrewTyreChangePlayerPref_R rightTyres = Host.Make<L2ScrewTyreChangePlayerPref_R>();
+		rightTyres.RingL1 = newLeft.gameObject;
+		rightTyres.RingL2 = Host.Make<L2TyreL2>().gameObject;
+		rightTyres.RingL3 = Host.Make<L2TyreL2>().gameObject;
+		rightTyres.RingL4 = Host.Make<L2TyreL2>().gameObject;
+		Host.Frames(Host.Step);
+
+		Host.Touch(oldLeft, "ScrewTyre");
+		Host.Frames(5.6f);
+		Assert.True(oldRight.GetComponent<BoxCollider2D>().enabled);
+		Host.Touch(oldRight, "ScrewTyre");
+		Host.Frames(5.6f);
+		Assert.True(oldRight.TyreLButton.activeSelf);
+		leftButton.Tyre_L();
+		Assert.True(leftButton.TyreChoicePannel1.activeSelf);
+		rightTyres.Tyre3();
+		Assert.Equal(1, PlayerPrefs.GetInt("L2Tyre_R3"));
+		Host.Touch(newLeft, "ScrewTyre");
+		Host.Frames(5.6f);
+		Host.Touch(lastRing, "ScrewTyre");
+		Host.Frames(5.6f);
+		Assert.True(lastRing.Fuel.activeSelf && lastRing.Score.activeSelf);
+	}
 }
