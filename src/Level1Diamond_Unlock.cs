@@ -1229,7 +1229,7 @@ public class Level1Diamond_Unlock : MonoBehaviour {
         {
             PlayerPrefs.SetInt("SL1D46", 1);
             WR3Lock.SetActive(false);
-            PS4.SetActive(true);
+            PS2.SetActive(true);
         }
         else
         {
@@ -1244,7 +1244,7 @@ public class Level1Diamond_Unlock : MonoBehaviour {
         {
             PlayerPrefs.SetInt("SL1D47", 1);
             WR4Lock.SetActive(false);
-            PS4.SetActive(true);
+            PS2.SetActive(true);
         }
         else
         {
@@ -1259,7 +1259,7 @@ public class Level1Diamond_Unlock : MonoBehaviour {
         {
             PlayerPrefs.SetInt("SL1D48", 1);
             WR5Lock.SetActive(false);
-            PS4.SetActive(true);
+            PS2.SetActive(true);
         }
         else
         {

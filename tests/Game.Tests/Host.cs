@@ -26,7 +26,10 @@ static class Host
 		GameObject camera = new GameObject("Main Camera") { tag = "MainCamera" };
 		camera.AddComponent<Camera>();
 		camera.transform.position = new Vector3(-682, 897, -100);
-		admob.Admob.Instance().removeBanner("defaultBanner");
+		admob.Admob ads = admob.Admob.Instance();
+		ads.removeBanner("defaultBanner");
+		if (ads.isRewardedVideoReady()) ads.showRewardedVideo();
+		if (ads.isInterstitialReady()) ads.showInterstitial();
 		LanteVexADS.requested = null;
 	}
 
@@ -92,6 +95,7 @@ static class Host
 	/// <summary>Sends a trigger message from a collider of an object with this tag, as the physics would.</summary>
 	public static void Touch(Component target, string tag, string message = "OnTriggerEnter2D")
 	{
-		target.gameObject.SendMessage(message, Object("Other", tag).GetComponent<BoxCollider2D>());
+		GameObject other = Object("Other", tag);
+		target.gameObject.SendMessage(message, message == "OnTriggerEnter" ? other.AddComponent<Collider>() : other.GetComponent<BoxCollider2D>());
 	}
 }
