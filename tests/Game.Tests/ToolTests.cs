@@ -92,6 +92,24 @@ public class ToolTests
 		Assert.True(second.ButtonU.activeSelf && second.HandU.activeSelf);
 	}
 
+	[Theory]
+	[InlineData(typeof(U_End))]
+	[InlineData(typeof(L2U_End))]
+	public void ScrewdriverOnTheUpperScrewClosesTheNewBulbAndArmsTheLowerScrew(Type endType)
+	{
+		dynamic end = Host.Make(endType);
+		end.DummyU.SetActive(false);
+		end.ScrewD.GetComponent<PolygonCollider2D>().enabled = false;
+		Host.Touch(end, "Brush");
+		Assert.True(end.ScrewDriver.activeSelf);
+		Host.Touch(end, "Screw");
+		Assert.Equal("BulbChange2Anim", end.Screw1.GetComponent<Animation>().clip);
+		Assert.False(end.CoverU.GetComponent<SpriteRenderer>().enabled || end.ScrewDriver.activeSelf);
+		Host.Frames(2.1f);
+		Assert.True(end.DummyU.activeSelf && end.ArrowD.activeSelf && end.ScrewDriver.activeSelf);
+		Assert.True(end.ScrewD.GetComponent<PolygonCollider2D>().enabled);
+	}
+
 	[Fact]
 	public void BulbButtonsOpenTheirChoicePanels()
 	{

@@ -174,4 +174,32 @@ public class WashTests
 		Assert.True(rinse.CarDryPannel.activeSelf && rinse.Score.activeSelf);
 		Assert.False(rinse.WaterCleanerCar.activeSelf);
 	}
+
+	/// <summary>A release before the step's flag only puts the tool back; once the flag is set (as its
+	/// timer or the stars set it) the next release shows the next step a second later.</summary>
+	[Theory]
+	[InlineData(typeof(L2DragTransform), "FlashOff", "SpongePannel", null)]
+	[InlineData(typeof(L2DragTransformSponge), "SpongeOff", "SpongePannel2", null)]
+	[InlineData(typeof(L3DragTransformSponge), "SpongeOff", "SpongePannel2", null)]
+	[InlineData(typeof(CarTowerTransform), "TowerOff", "Score", null)]
+	[InlineData(typeof(CarToweTransform2), "TowerOff", "Score", "L1Lock3")]
+	[InlineData(typeof(L2CarToweTransform2), "TowerOff", "Score", "L2Lock3")]
+	[InlineData(typeof(L3CarToweTransform2), "TowerOff", "Score", "L3Lock3")]
+	public void ReleaseAfterTheStepsFlagShowsTheNextStep(Type toolType, string flag, string next, string lockKey)
+	{
+		Component tool = Host.Make(toolType);
+		GameObject shown = (GameObject)toolType.GetField(next).GetValue(tool);
+		shown.SetActive(false);
+		toolType.GetField(flag).SetValue(null, false);
+		Host.Frames(Host.Step);
+		Host.Drag(tool, new Vector3(10, 10, 0));
+		Host.Frames(1.1f);
+		Assert.False(shown.activeSelf);
+
+		toolType.GetField(flag).SetValue(null, true);
+		Host.Drag(tool, new Vector3(10, 10, 0));
+		Host.Frames(1.1f);
+		Assert.True(shown.activeSelf);
+		if (lockKey != null) Assert.Equal(1, PlayerPrefs.GetInt(lockKey));
+	}
 }
