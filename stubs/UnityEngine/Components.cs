@@ -7,7 +7,6 @@ namespace UnityEngine
 		public Vector3 position;
 		public Vector3 localEulerAngles;
 
-		public Vector3 eulerAngles { get => localEulerAngles; set => localEulerAngles = value; }
 		public Quaternion rotation
 		{
 			get => Quaternion.Euler(localEulerAngles.x, localEulerAngles.y, localEulerAngles.z);

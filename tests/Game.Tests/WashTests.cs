@@ -6,23 +6,25 @@ public class WashTests
 {
 	public WashTests() => Host.Reset();
 
-	[Fact]
-	public void Level1DryerOverTheCarRunsTheTimerAndTheNextReleaseOpensTheTowelPanel()
+	[Theory]
+	[InlineData(typeof(CarTriggerDryEnter), typeof(DryTimer), typeof(CarDryTransform), "OnTriggerEnter2D")]
+	[InlineData(typeof(L3CarTriggerDryEnter), typeof(L3DryTimer), typeof(L3CarDryTransform), "OnTriggerStay2D")]
+	public void DryerOverTheCarRunsTheTimerAndTheNextReleaseOpensTheTowelPanel(Type carType, Type timerType, Type dryerType, string message)
 	{
-		CarTriggerDryEnter car = Host.Make<CarTriggerDryEnter>();
-		DryTimer timer = Host.Make<DryTimer>(car.DryTimeScript);
+		dynamic car = Host.Make(carType);
+		dynamic timer = Host.Make(timerType, car.DryTimeScript);
 		timer.enabled = false;
-		CarDryTransform dryer = Host.Make<CarDryTransform>();
+		dynamic dryer = Host.Make(dryerType);
 		dryer.Score.SetActive(false);
 		dryer.TowerPannel.SetActive(false);
 		Host.Frames(Host.Step);
 
-		Host.Touch(car, "Flush");
+		Host.Touch(car, "Flush", message);
 		Assert.False(timer.enabled);
-		Host.Touch(car, "Dry");
+		Host.Touch(car, "Dry", message);
 		Assert.True(timer.enabled && car.Dry1Effect.activeSelf);
 		Host.Frames(6);
-		Assert.True(CarDryTransform.DryOff);
+		Assert.True((bool)dryerType.GetField("DryOff").GetValue(null));
 		Assert.False(timer.DryTimerPannel.activeSelf);
 		Host.Drag(dryer, new Vector3(100, 100, 0));
 		Assert.Equal(new Vector3(-682.21f, 897.2f, -30f), dryer.Object.position);
@@ -62,27 +64,6 @@ public class WashTests
 		Host.Frames(1.1f);
 		Assert.True(flush.Score.activeSelf && flush.SpongePannel.activeSelf);
 		Assert.False(flush.Flash.activeSelf);
-	}
-
-	[Fact]
-	public void Level3DryerOverTheCarRunsTheTimerAndTheNextReleaseOpensTheTowelPanel()
-	{
-		L3CarTriggerDryEnter car = Host.Make<L3CarTriggerDryEnter>();
-		L3DryTimer timer = Host.Make<L3DryTimer>(car.DryTimeScript);
-		timer.enabled = false;
-		L3CarDryTransform dryer = Host.Make<L3CarDryTransform>();
-		dryer.TowerPannel.SetActive(false);
-		Host.Frames(Host.Step);
-
-		Host.Touch(car, "Flush", "OnTriggerStay2D");
-		Assert.False(timer.enabled);
-		Host.Touch(car, "Dry", "OnTriggerStay2D");
-		Host.Frames(6);
-		Assert.True(L3CarDryTransform.DryOff);
-		Host.Drag(dryer, new Vector3(10, 10, 0));
-		Host.Frames(1.1f);
-		Assert.True(dryer.TowerPannel.activeSelf);
-		Assert.False(dryer.Dry.activeSelf);
 	}
 
 	[Fact]

@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 using Xunit;
 
@@ -5,64 +6,43 @@ public class WheelChangeTests
 {
 	public WheelChangeTests() => Host.Reset();
 
-	[Fact]
-	public void Level1NewRightTyreArmsTheLeftRingsWhichHandOnToTheRightRingThatShowsScoreAndFuel()
+	/// <summary>A right ring hit before the left rings are done, or a left ring hit with another tag,
+	/// does nothing; a new right tyre arms the left rings, whose ring hands on to the right ring.</summary>
+	[Theory]
+	[InlineData(typeof(ScrewTyreChangePlayerPref_R), typeof(TyreL2), typeof(TyreR2), "Tyre_R")]
+	[InlineData(typeof(L3ScrewTyreChangePlayerPref_R), typeof(L3TyreL2), typeof(L3TyreR2), "L3Tyre_R")]
+	public void NewRightTyreArmsTheLeftRingsWhichHandOnToTheRightRingThatShowsScoreAndFuel(Type pickerType, Type leftType, Type rightType, string key)
 	{
-		TyreR2 right = Host.Make<TyreR2>();
-		TyreL2 left = Host.Make<TyreL2>();
-		left.enabled = false;
-		left.RingR1 = right.gameObject;
-		ScrewTyreChangePlayerPref_R picker = Host.Make<ScrewTyreChangePlayerPref_R>();
-		picker.RingL1 = left.gameObject;
-		picker.RingL2 = Host.Make<TyreL2>().gameObject;
-		picker.RingL3 = Host.Make<TyreL2>().gameObject;
-		picker.RingL4 = Host.Make<TyreL2>().gameObject;
+		dynamic right = Host.Make(rightType);
 		right.Score.SetActive(false);
 		right.Fuel.SetActive(false);
+		dynamic left = Host.Make(leftType);
+		left.enabled = false;
+		left.RingR1 = ((Component)right).gameObject;
+		dynamic picker = Host.Make(pickerType);
+		picker.RingL1 = ((Component)left).gameObject;
+		picker.RingL2 = ((Component)Host.Make(leftType)).gameObject;
+		picker.RingL3 = ((Component)Host.Make(leftType)).gameObject;
+		picker.RingL4 = ((Component)Host.Make(leftType)).gameObject;
+		bool Armed(Type ring) => (bool)ring.GetField("CheckComplete").GetValue(null);
 		Host.Frames(Host.Step);
 
 		Host.Touch(right, "ScrewTyre");
 		Host.Frames(6);
 		Assert.False(right.Score.activeSelf || right.Fuel.activeSelf);
+		right.enabled = false;
 
 		picker.Tyre2();
-		Assert.True(left.enabled && TyreL2.CheckComplete);
-		Host.Touch(left, "ScrewTyre");
-		Host.Frames(5.6f);
-		Assert.True(TyreR2.CheckComplete && right.enabled);
-		Host.Touch(right, "ScrewTyre");
-		Assert.False(TyreL2.CheckComplete);
-		Host.Frames(5.6f);
-		Assert.True(right.Score.activeSelf && right.Fuel.activeSelf);
-		Assert.Equal(1, PlayerPrefs.GetInt("Tyre_R2"));
-	}
-
-	[Fact]
-	public void Level3NewRightTyreArmsTheLeftRingsWhichHandOnToTheRightRingThatShowsScoreAndFuel()
-	{
-		L3TyreR2 right = Host.Make<L3TyreR2>();
-		right.enabled = false;
-		right.Score.SetActive(false);
-		right.Fuel.SetActive(false);
-		L3TyreL2 left = Host.Make<L3TyreL2>();
-		left.enabled = false;
-		left.RingR1 = right.gameObject;
-		L3ScrewTyreChangePlayerPref_R picker = Host.Make<L3ScrewTyreChangePlayerPref_R>();
-		picker.RingL1 = left.gameObject;
-		picker.RingL2 = Host.Make<L3TyreL2>().gameObject;
-		picker.RingL3 = Host.Make<L3TyreL2>().gameObject;
-		picker.RingL4 = Host.Make<L3TyreL2>().gameObject;
-		Host.Frames(Host.Step);
-
-		picker.Tyre4();
-		Assert.Equal(1, PlayerPrefs.GetInt("L3Tyre_R4"));
+		Assert.Equal(1, PlayerPrefs.GetInt(key + 2));
+		Assert.True(left.enabled && Armed(leftType));
 		Host.Touch(left, "Jack");
 		Host.Frames(5.6f);
 		Assert.False(right.enabled);
 		Host.Touch(left, "ScrewTyre");
 		Host.Frames(5.6f);
-		Assert.True(L3TyreR2.CheckComplete && right.enabled);
+		Assert.True(Armed(rightType) && right.enabled);
 		Host.Touch(right, "ScrewTyre");
+		Assert.False(Armed(leftType));
 		Host.Frames(5.6f);
 		Assert.True(right.Score.activeSelf && right.Fuel.activeSelf);
 	}
