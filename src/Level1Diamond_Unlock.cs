@@ -716,7 +716,6 @@ public class Level1Diamond_Unlock : MonoBehaviour {
 
     public void DryerB4()
     {
-        PS5.SetActive(true);
         AudioSource.PlayClipAtPoint(Click, transform.position);
         if (PlayerPrefs.GetInt("Diamond") >= 5)
         {
@@ -1291,7 +1290,6 @@ public class Level1Diamond_Unlock : MonoBehaviour {
     /// </summary>
     public void Hammer2B3()
     {
-        PS2.SetActive(true);
         AudioSource.PlayClipAtPoint(Click, transform.position);
         if (PlayerPrefs.GetInt("Diamond") >= 2)
         {

@@ -114,6 +114,8 @@ public class UnlockTests
 	[Theory]
 	[InlineData(typeof(Level1Diamond_Unlock), "FlushB3", "SL1D1", "F3Lock", 4)]
 	[InlineData(typeof(Level1Diamond_Unlock), "WrenchB3", "SL1D46", "WR3Lock", 2)]
+	[InlineData(typeof(Level1Diamond_Unlock), "DryerB4", "SL1D14", "D4Lock", 5)]
+	[InlineData(typeof(Level1Diamond_Unlock), "Hammer2B3", "SL1D50", "H23Lock", 2)]
 	[InlineData(typeof(Level2Diamond_Unlock), "FlushB3", "SL2D1", "F3Lock", 4)]
 	[InlineData(typeof(Level3Diamond_Unlock), "FlushB3", "SL3D1", "F3Lock", 4)]
 	public void DiamondsUnlockATierOnlyWhenTheBalanceCoversItsPrice(Type shopType, string button, string key, string lockName, int price)
@@ -130,6 +132,9 @@ public class UnlockTests
 		Assert.True(((GameObject)shopType.GetField("NotEnoughCredit").GetValue(shop)).activeSelf);
 		Assert.Equal(0, PlayerPrefs.GetInt(key));
 		Assert.True(tierLock.activeSelf);
+		Assert.False(charge.activeSelf);
+		Host.Frames(1.2f);
+		Assert.Equal(price - 1, PlayerPrefs.GetInt("Diamond"));
 
 		PlayerPrefs.SetInt("Diamond", price);
 		shopType.GetMethod(button).Invoke(shop, null);
