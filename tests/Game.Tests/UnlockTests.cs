@@ -125,11 +125,12 @@ public class UnlockTests
 		GameObject charge = (GameObject)shopType.GetField("PS" + price).GetValue(shop);
 		Host.Make(Type.GetType("PointS" + price + ", Game"), charge).Point = charge;
 		charge.SetActive(false);
-		((GameObject)shopType.GetField("NotEnoughCredit").GetValue(shop)).SetActive(false);
+		GameObject notEnough = (GameObject)shopType.GetField("NotEnoughCredit").GetValue(shop);
+		notEnough.SetActive(false);
 		Host.Frames(Host.Step);
 		PlayerPrefs.SetInt("Diamond", price - 1);
 		shopType.GetMethod(button).Invoke(shop, null);
-		Assert.True(((GameObject)shopType.GetField("NotEnoughCredit").GetValue(shop)).activeSelf);
+		Assert.True(notEnough.activeSelf);
 		Assert.Equal(0, PlayerPrefs.GetInt(key));
 		Assert.True(tierLock.activeSelf);
 		Assert.False(charge.activeSelf);
