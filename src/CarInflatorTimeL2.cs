@@ -122,6 +122,7 @@ public class CarInflatorTimeL2 : MonoBehaviour {
 
 		else if(Seconds >= 40 && Seconds <= 60)
 		{
+		Warning.GetComponent<AudioSource>().enabled = false;
 
 		GetComponent<AudioSource>().enabled = true;	
 		TyreL_Air = true;
