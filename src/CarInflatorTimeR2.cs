@@ -120,12 +120,13 @@ public class CarInflatorTimeR2 : MonoBehaviour {
 
 		else if(Seconds >= 40 && Seconds <= 60)
 		{
+		Warning.GetComponent<AudioSource>().enabled = false;
 
 		GetComponent<AudioSource>().enabled = true;	
 		TyreR_Air = true;
 		Arrow.SetActive (true);
 			if (TyreR_Air == true) {
-				CarInflatorTransform2.TyreR_Air_Check = true;
+				CarInflatorTransform2.TyreR_Air_Check = false;
 			
 			}
 		TimeR.color = Color.red;
