@@ -32,6 +32,7 @@ public class L3PaintBrushTransform : MonoBehaviour
     {
         // The paint counter starts at zero, and Update sets PaintOff once it reaches 3.
         PlayerPrefs.DeleteKey("PaintCheck");
+        PaintOff = false;
         Paint1.SetActive(true);
         Paint2.SetActive(true);
         Paint3.SetActive(true);
@@ -94,7 +95,7 @@ public class L3PaintBrushTransform : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // PaintOff is static and this class never clears it, so once set it stays set.
+        // PaintOff is static and only Start clears it, so once set it stays set until the next Start.
         if (PlayerPrefs.GetInt("PaintCheck") >= 3)
         {
             PaintOff = true;
