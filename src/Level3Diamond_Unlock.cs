@@ -700,7 +700,7 @@ public class Level3Diamond_Unlock : MonoBehaviour {
 		if(PlayerPrefs.GetInt("Diamond")>=5){
 			PlayerPrefs.SetInt("SL3D33",1); //D33=Rust_Remover_2
 			RR2Lock.SetActive(false);
-			PS4.SetActive(true);
+			PS5.SetActive(true);
 		}
 		else{
 			NotEnoughCredit.SetActive(true);
