@@ -484,9 +484,9 @@ public class Level3_5Buttons : MonoBehaviour
 		// again rewrites the same values. PlayerPrefs keeps them in memory until PlayerPrefs.Save
 		// or a normal quit, and only then are they written to storage.
 		PlayerPrefs.SetInt("L3GB5", 1);
-		PlayerPrefs.SetInt("L2YB5", 0);
-		PlayerPrefs.SetInt("L2GB5", 1);
-		PlayerPrefs.SetInt("L2RB5", 0);
+		PlayerPrefs.SetInt("L3YB5", 0);
+		PlayerPrefs.SetInt("L3GB5", 1);
+		PlayerPrefs.SetInt("L3RB5", 0);
 		AudioSource.PlayClipAtPoint(Click, base.transform.position);
 		Dictionary<string, object> eventData = new Dictionary<string, object>();
 		eventData.Add("Car_Tunning_Level3_Completed", 1);
