@@ -68,6 +68,7 @@ public class LevelEndCarWash3 : MonoBehaviour
 		L3OilBottleTransform.dragging = false;
 
 		L3PaintBrushTransform.dragging = false;
+		L3PaintBrushTransform.PaintOff = false;
 
 		L3WeldingGunTransform.dragging = false;
 		L3WeldingGunTransform.WelderOff = false;
