@@ -10,10 +10,10 @@ public class SettingCode : MonoBehaviour
 	}
 	private void Awake()
 	{
-		// Both values are raised by 1 on each load, then read back. A slider clamps to its range,
+		// Both values default to 1 when not yet saved, then are read back. A slider clamps to its range,
 		// so with the default 0 to 1 range a first run shows full volume.
-		PlayerPrefs.SetFloat("Check1", PlayerPrefs.GetFloat("Check1") + 1f);
-		PlayerPrefs.SetFloat("Check2", PlayerPrefs.GetFloat("Check2") + 1f);
+		PlayerPrefs.SetFloat("Check1", PlayerPrefs.GetFloat("Check1", 1f));
+		PlayerPrefs.SetFloat("Check2", PlayerPrefs.GetFloat("Check2", 1f));
 		this.mySliderVolume.value = PlayerPrefs.GetFloat("Check1");
 		this.MusicSlider.value = PlayerPrefs.GetFloat("Check2");
 	}

@@ -25,7 +25,7 @@ namespace UnityEngine
 		static T Get<T>(string key, T missing) => values.TryGetValue(key, out object v) && v is T t ? t : missing;
 
 		public static int GetInt(string key) => Get(key, 0);
-		public static float GetFloat(string key) => Get(key, 0f);
+		public static float GetFloat(string key, float defaultValue = 0f) => Get(key, defaultValue);
 		public static string GetString(string key) => Get(key, "");
 		public static void SetInt(string key, int value) => values[key] = value;
 		public static void SetFloat(string key, float value) => values[key] = value;

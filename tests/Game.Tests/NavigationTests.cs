@@ -79,12 +79,12 @@ public class NavigationTests
 	}
 
 	[Fact]
-	public void SoundSlidersSetTheVolumesAndAreSavedEachFrameAndAwakeRaisesThemByOne()
+	public void SoundSlidersSetTheVolumesAndAreSavedEachFrameAndRestoredOnAwake()
 	{
 		PlayerPrefs.SetFloat("Check1", 0.2f);
 		SettingCode settings = Host.Make<SettingCode>();
-		Assert.Equal(1f, settings.mySliderVolume.value);
-		Assert.Equal(1.2f, PlayerPrefs.GetFloat("Check1"), 3);
+		Assert.Equal(0.2f, settings.mySliderVolume.value);
+		Assert.Equal(1f, settings.MusicSlider.value);
 
 		settings.mySliderVolume.value = 0.3f;
 		settings.OnValueChanged();
