@@ -121,6 +121,7 @@ public class L2CarInflatorTimeR2 : MonoBehaviour
         }
         else if (Seconds >= 40 && Seconds <= 60)
         {
+            Warning.GetComponent<AudioSource>().enabled = false;
 
 
             gameObject.GetComponent<AudioSource>().enabled = true;

@@ -118,6 +118,7 @@ public class L3CarInflatorTimeL2 : MonoBehaviour
 		}
 		else if (Seconds >= 40 && Seconds <= 60) 
 		{
+			Warning.GetComponent <AudioSource> ().enabled = false;
 			GetComponent<AudioSource> ().enabled = true;
 			TyreL_Air = true;
 			ArrowL1.SetActive (true);

@@ -113,11 +113,12 @@ public class L3CarInflatorTimeR2 : MonoBehaviour
 				L3CarInflatorTransform.TyreR_Air_Check = true;
 			}
 
-			// The warning source is switched on here. Nothing in this class switches it off.
+			// The warning source is switched on here. The red phase switches it off.
 			Warning.GetComponent <AudioSource> ().enabled = true;
 		}
 		else if (Seconds >= 40 && Seconds <= 60) 
 		{
+			Warning.GetComponent <AudioSource> ().enabled = false;
 			GetComponent<AudioSource> ().enabled = true;
 			TyreR_Air = true;
 			ArrowR1.SetActive (true);
