@@ -134,7 +134,7 @@ public class L2CarInflatorTimeR2 : MonoBehaviour
             // from tick 33 until the reset at 59.
             if (TyreR_Air == true)
             {
-                L2CarInflatorTransform2.TyreR_Air_Check = true;
+                L2CarInflatorTransform2.TyreR_Air_Check = false;
             }
             TimeR.color = Color.red;
             TyreR1.GetComponent<SpriteRenderer>().enabled = true;

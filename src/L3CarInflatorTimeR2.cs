@@ -127,7 +127,7 @@ public class L3CarInflatorTimeR2 : MonoBehaviour
 			ArrowR4.SetActive (true);
 			if (TyreR_Air == true) 
 			{
-				L3CarInflatorTransform2.TyreR_Air_Check = true;
+				L3CarInflatorTransform2.TyreR_Air_Check = false;
 			}
 
 			TimeR.color = Color.red;
