@@ -34,6 +34,25 @@ public class InflationTests
 		Assert.True(left.enabled && right.enabled);
 	}
 
+	/// <summary>A right tyre pumped past its window, into the red, is refused even while the left
+	/// one is in its window.</summary>
+	[Theory]
+	[InlineData(typeof(CarInflatorTransform2), typeof(CarTyreCheckL2), typeof(CarTyreCheckR2), typeof(CarInflatorTimeL2), typeof(CarInflatorTimeR2), "Inflator2")]
+	[InlineData(typeof(L2CarInflatorTransform2), null, null, typeof(L2CarInflatorTimeL2), typeof(L2CarInflatorTimeR2), null)]
+	[InlineData(typeof(L3CarInflatorTransform2), typeof(L3CarTyreCheckL2), typeof(L3CarTyreCheckR2), typeof(L3CarInflatorTimeL2), typeof(L3CarInflatorTimeR2), "Inflator2")]
+	public void ReleasingThePumpWithTheRightTyreInTheRedDoesNotEndTheStep(Type pumpType, Type valveL, Type valveR, Type timerL, Type timerR, string tag)
+	{
+		dynamic pump = Host.Make(pumpType);
+		pump.Score.SetActive(false);
+		Timer(valveL, timerL, tag);
+		Timer(valveR, timerR, tag);
+		timerR.GetField("Seconds").SetValue(null, 12);
+		for (int frame = 0; frame < 500 && !(bool)pumpType.GetField("TyreL_Air_Check").GetValue(null); frame++) Host.Frames(Host.Step);
+		Assert.InRange((int)timerR.GetField("Seconds").GetValue(null), 41, 58);
+		Host.Drag(pump, new Vector3(10, 10, 0));
+		Assert.False(pump.Score.activeSelf);
+	}
+
 	/// <summary>A valve's timer, switched on by the pump's tag alone.</summary>
 	static Behaviour Timer(Type valveType, Type timerType, string tag)
 	{
