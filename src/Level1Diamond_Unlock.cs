@@ -1021,7 +1021,7 @@ public class Level1Diamond_Unlock : MonoBehaviour {
         {
             PlayerPrefs.SetInt("SL1D33", 1);
             RR2Lock.SetActive(false);
-            PS4.SetActive(true);
+            PS5.SetActive(true);
         }
         else
         {

@@ -809,7 +809,7 @@ public class Level2Diamond_Unlock : MonoBehaviour {
 		if (PlayerPrefs.GetInt ("Diamond") >= 5) {
 			PlayerPrefs.SetInt ("SL2D33", 1);
 			RR2Lock.SetActive (false);
-			PS4.SetActive (true);
+			PS5.SetActive (true);
 		} else {
 			NotEnoughCredit.SetActive (true);
 		}
