@@ -116,6 +116,9 @@ public class UnlockTests
 	[InlineData(typeof(Level1Diamond_Unlock), "WrenchB3", "SL1D46", "WR3Lock", 2)]
 	[InlineData(typeof(Level1Diamond_Unlock), "DryerB4", "SL1D14", "D4Lock", 5)]
 	[InlineData(typeof(Level1Diamond_Unlock), "Hammer2B3", "SL1D50", "H23Lock", 2)]
+	[InlineData(typeof(Level1Diamond_Unlock), "RustRemoverB2", "SL1D33", "RR2Lock", 5)]
+	[InlineData(typeof(Level2Diamond_Unlock), "RustRemoverB2", "SL2D33", "RR2Lock", 5)]
+	[InlineData(typeof(Level3Diamond_Unlock), "RustRemoverB2", "SL3D33", "RR2Lock", 5)]
 	[InlineData(typeof(Level2Diamond_Unlock), "FlushB3", "SL2D1", "F3Lock", 4)]
 	[InlineData(typeof(Level3Diamond_Unlock), "FlushB3", "SL3D1", "F3Lock", 4)]
 	public void DiamondsUnlockATierOnlyWhenTheBalanceCoversItsPrice(Type shopType, string button, string key, string lockName, int price)
