@@ -55,6 +55,25 @@ public class ToolTests
 		Assert.False(brush.Paint.activeSelf);
 	}
 
+	/// <summary>Level 3 played again from its end screen: the paint step starts over.</summary>
+	[Fact]
+	public void Level3PaintStepStartsOverWhenTheLevelIsPlayedAgain()
+	{
+		Host.Make<L3PaintBrushTransform>();
+		PlayerPrefs.SetInt("PaintCheck", 3);
+		Host.Frames(Host.Step);
+		Host.Make<LevelEndCarWash3>().Next();
+		Host.Frames(2.1f);
+		Assert.Equal("Level3", Host.SceneName);
+
+		L3PaintBrushTransform brush = Host.Make<L3PaintBrushTransform>();
+		brush.Welder.SetActive(false);
+		Host.Frames(Host.Step);
+		brush.gameObject.SendMessage("OnMouseUp");
+		Host.Frames(1.1f);
+		Assert.False(brush.Welder.activeSelf);
+	}
+
 	[Fact]
 	public void RedPieceOnItsTargetSparksThenOffersTheYellowPiece()
 	{
