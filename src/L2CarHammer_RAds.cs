@@ -18,7 +18,7 @@ public class L2CarHammer_RAds : MonoBehaviour
     bool heyzaponce = false;
 
     //Vungle dependencies
-    private static Action<string, AdFinishedEventArgs> rg = null;
+    private static Action<string, AdFinishedEventArgs> adFinishedHandler = null;
     // Use this for initialization
     void Start()
     {

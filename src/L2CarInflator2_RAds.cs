@@ -13,7 +13,7 @@ public class L2CarInflator2_RAds : MonoBehaviour {
 
     bool StartAppAds;
     private bool heyzaponce;
-    static Action<string, AdFinishedEventArgs> rk;
+    static Action<string, AdFinishedEventArgs> adFinishedHandler;
     // Use this for initialization
     void Start () {
         Vungle.onAdFinishedEvent += (string placementID, AdFinishedEventArgs args) => {

@@ -13,7 +13,7 @@ public class L2CarInflator_RAds : MonoBehaviour {
 
     bool StartAppAds;
     private bool heyzaponce;
-    static Action<string, AdFinishedEventArgs> ri;
+    static Action<string, AdFinishedEventArgs> adFinishedHandler;
     // Use this for initialization
     void Start () {
         Vungle.onAdFinishedEvent += (string placementID, AdFinishedEventArgs args) => {

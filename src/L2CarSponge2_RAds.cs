@@ -15,10 +15,10 @@ public class L2CarSponge2_RAds : MonoBehaviour
     bool heyzaponce;
     void Start()
     {
-        System.Action<string, AdFinishedEventArgs> ro = (string placementID, AdFinishedEventArgs args) =>
+        System.Action<string, AdFinishedEventArgs> adFinishedHandler = (string placementID, AdFinishedEventArgs args) =>
         {
         };
-        Vungle.onAdFinishedEvent += ro;
+        Vungle.onAdFinishedEvent += adFinishedHandler;
 
 
         // The rewarded video is loaded at start so one may be ready by the first press.
@@ -35,7 +35,7 @@ public class L2CarSponge2_RAds : MonoBehaviour
         }
     }
 
-    static System.Action<string, AdFinishedEventArgs> ro;
+    static System.Action<string, AdFinishedEventArgs> adFinishedHandler;
     public void Button2()
     {
 

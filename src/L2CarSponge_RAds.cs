@@ -15,10 +15,10 @@ public class L2CarSponge_RAds : MonoBehaviour
     bool heyzaponce;
     void Start()
     {
-        System.Action<string, AdFinishedEventArgs> lm = (string placementID, AdFinishedEventArgs args) =>
+        System.Action<string, AdFinishedEventArgs> adFinishedHandler = (string placementID, AdFinishedEventArgs args) =>
         {
         };
-        Vungle.onAdFinishedEvent += lm;
+        Vungle.onAdFinishedEvent += adFinishedHandler;
 
 
         // The rewarded video is loaded at start so one may be ready by the first press.

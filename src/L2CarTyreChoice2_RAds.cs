@@ -12,7 +12,7 @@ public class L2CarTyreChoice2_RAds : MonoBehaviour
     public GameObject L2;
     public AudioClip Click;
 
-    static System.Action<string, AdFinishedEventArgs> ru;
+    static System.Action<string, AdFinishedEventArgs> adFinishedHandler;
 
     bool StartAppAds = false;
     private bool heyzaponce;

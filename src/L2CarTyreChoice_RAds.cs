@@ -12,7 +12,7 @@ public class L2CarTyreChoice_RAds : MonoBehaviour
     public GameObject Point;
     public AudioClip Click;
 
-    static System.Action<string, AdFinishedEventArgs> rs;
+    static System.Action<string, AdFinishedEventArgs> adFinishedHandler;
 
     bool StartAppAds = false;
     private bool heyzaponce;

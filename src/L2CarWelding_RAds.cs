@@ -15,7 +15,7 @@ public class L2CarWelding_RAds : MonoBehaviour
     private bool StartAppAds;
     private bool heyzaponce;
    
-   private static Action<string, AdFinishedEventArgs> ry;
+   private static Action<string, AdFinishedEventArgs> adFinishedHandler;
     // Start is called before the first frame update
     void Start()
     {

@@ -17,7 +17,7 @@ public class L2SpoilerPannel_RAds : MonoBehaviour
     public AudioClip Click;
     bool StartAppAds;
     bool heyzaponce;
-    static Action<string, AdFinishedEventArgs> so;
+    static Action<string, AdFinishedEventArgs> adFinishedHandler;
     // Use this for initialization
     void Start()
     {

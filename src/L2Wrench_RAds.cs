@@ -14,7 +14,7 @@ public class L2Wrench_RAds : MonoBehaviour {
 	public GameObject L2;
 	private bool StartAppAds;
 	private bool heyzaponce;
-	static Action<string, AdFinishedEventArgs> su;
+	static Action<string, AdFinishedEventArgs> adFinishedHandler;
 	public AudioClip Click;
 
 	void Start () {

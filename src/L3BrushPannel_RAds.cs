@@ -30,7 +30,7 @@ public class L3BrushPannel_RAds : MonoBehaviour {
         print("RAdsWork");
         ViewVideoAd();
     }
-    static Action<string, AdFinishedEventArgs> sw;
+    static Action<string, AdFinishedEventArgs> adFinishedHandler;
     public void ViewVideoAd()
     {
         // Providers are tried in order: Vungle, AdMob rewarded, AdMob interstitial, then Unity

@@ -13,7 +13,7 @@ public class L3CarWashFlush_RAds : MonoBehaviour
 	bool StartAppAds;
 	bool heyzaponce;
 
-	static Action<string, AdFinishedEventArgs> tv;
+	static Action<string, AdFinishedEventArgs> adFinishedHandler;
 
 	void Start()
 	{

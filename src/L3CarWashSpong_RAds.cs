@@ -13,7 +13,7 @@ public class L3CarWashSpong_RAds : MonoBehaviour
 	bool StartAppAds;
 	bool heyzaponce;
 
-	static Action<string, AdFinishedEventArgs> tx;
+	static Action<string, AdFinishedEventArgs> adFinishedHandler;
 
 	void Start()
 	{

@@ -16,7 +16,7 @@ public class L3SpoilerPannel_RAds : MonoBehaviour
 
 	private bool heyzaponce;
 
-	private static Action<string, AdFinishedEventArgs> un;
+	private static Action<string, AdFinishedEventArgs> adFinishedHandler;
 
 	private void Start()
 	{

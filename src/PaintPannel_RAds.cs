@@ -8,7 +8,7 @@ public class PaintPannel_RAds : MonoBehaviour {
     public AudioClip Click;
     bool StartAppAds;
     bool heyzaponce;
-    static private System.Action<string, AdFinishedEventArgs> uv;
+    static private System.Action<string, AdFinishedEventArgs> adFinishedHandler;
 	// Use this for initialization
 	void Start () {
         Vungle.onAdFinishedEvent += (placementID, args) =>

@@ -12,7 +12,7 @@ public class SpoilerPannel_RAds : MonoBehaviour
 	public AudioClip Click;
 	private bool StartAppAds;
 	private bool heyzaponce;
-	private static Action<string, AdFinishedEventArgs> vf;
+	private static Action<string, AdFinishedEventArgs> adFinishedHandler;
 	public SpoilerPannel_RAds()
 	{
 	}
