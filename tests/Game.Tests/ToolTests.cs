@@ -55,21 +55,30 @@ public class ToolTests
 		Assert.False(brush.Paint.activeSelf);
 	}
 
-	/// <summary>Level 3 played again from its end screen: the paint step starts over.</summary>
-	[Fact]
-	public void Level3PaintStepStartsOverWhenTheLevelIsPlayedAgain()
+	/// <summary>A level played again from its end screen, at once or through the level select: the paint
+	/// step starts over.</summary>
+	[Theory]
+	[InlineData(typeof(LevelEndCarWash3), typeof(L3PaintBrushTransform), "Next", "Level3")]
+	[InlineData(typeof(LevelEndCarWash2), typeof(L2PaintBrushTransform), "Retry", "Level2")]
+	[InlineData(typeof(LevelEndCarWash2), typeof(L2PaintBrushTransform), "SelectLevel", "Level2")]
+	public void PaintStepStartsOverWhenTheLevelIsPlayedAgainFromItsEndScreen(Type endType, Type brushType, string button, string level)
 	{
-		Host.Make<L3PaintBrushTransform>();
+		Component done = Host.Make(brushType);
+		Host.Frames(Host.Step);
 		PlayerPrefs.SetInt("PaintCheck", 3);
 		Host.Frames(Host.Step);
-		Host.Make<LevelEndCarWash3>().Next();
+		Assert.True((bool)brushType.GetField("PaintOff").GetValue(null));
+		done.gameObject.SetActive(false);
+		endType.GetMethod(button).Invoke(Host.Make(endType), null);
 		Host.Frames(2.1f);
-		Assert.Equal("Level3", Host.SceneName);
+		if (Host.SceneName == "SelectLevel") typeof(SelectLevel).GetMethod(level).Invoke(Host.Make<SelectLevel>(), null);
+		Host.Frames(Host.Step);
+		Assert.Equal(level, Host.SceneName);
 
-		L3PaintBrushTransform brush = Host.Make<L3PaintBrushTransform>();
+		dynamic brush = Host.Make(brushType);
 		brush.Welder.SetActive(false);
 		Host.Frames(Host.Step);
-		brush.gameObject.SendMessage("OnMouseUp");
+		((Component)brush).gameObject.SendMessage("OnMouseUp");
 		Host.Frames(1.1f);
 		Assert.False(brush.Welder.activeSelf);
 	}
