@@ -17,9 +17,9 @@ public class L2RustRemover : MonoBehaviour {
 		More.SetActive(true);
 		RustPannel.SetActive(false);
 		RustRem.SetActive(true);
-		// Both keys are written so that exactly one of "L2RR1" and "L2RR2" is 1.
+		// "L2RR2" stays as it is: it also marks the second remover as unlocked. "L2RR1" is read
+		// first, so the first remover is shown.
 		PlayerPrefs.SetInt("L2RR1",1);
-		PlayerPrefs.SetInt("L2RR2",0);
 	}
 
 	public void RustRemover2()

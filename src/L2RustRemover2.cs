@@ -16,9 +16,9 @@ public class L2RustRemover2 : MonoBehaviour {
 		More.SetActive(true);
 		RustPannel.SetActive(false);
 		RustRem.SetActive(true);
-		// Both keys are written so that exactly one of "L22RR1" and "L22RR2" is 1.
+		// "L22RR2" stays as it is: it also marks the second remover as unlocked. "L22RR1" is read
+		// first, so the first remover is shown.
 		PlayerPrefs.SetInt("L22RR1",1);
-		PlayerPrefs.SetInt("L22RR2",0);
 	}
 	
 	public void RustRemover_2()

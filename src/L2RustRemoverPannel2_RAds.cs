@@ -92,7 +92,7 @@ public class L2RustRemoverPannel2_RAds : MonoBehaviour {
 	
 	void Update()
 	{
-		// The key persists, so L2 stays hidden across loads until RustRemover_1 writes 0.
+		// The key persists, so L2 stays hidden across loads.
 		if (PlayerPrefs.GetInt ("L22RR2") == 1) 
 		{
 			L2.SetActive(false);

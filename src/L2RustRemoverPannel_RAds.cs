@@ -99,8 +99,7 @@ public class L2RustRemoverPannel_RAds : MonoBehaviour {
 
 	void Update()
 	{
-		// "L2RR2" persists in PlayerPrefs, so L2 stays hidden on later loads until RustRemover1
-		// writes 0.
+		// "L2RR2" persists in PlayerPrefs, so L2 stays hidden on later loads.
 		if (PlayerPrefs.GetInt ("L2RR2") == 1) 
 		{
 			L2.SetActive(false);

@@ -16,10 +16,9 @@ public class L3RustRemover : MonoBehaviour
         More.SetActive(true);
         RustPannel.SetActive(false);
         RustRem.SetActive(true);
-        // The two keys are always written as opposites. L3RustRemoverPlayerPref reads them to show
-        // the pick.
+        // "L3RR2" stays as it is: it also marks the second remover as unlocked.
+        // L3RustRemoverPlayerPref checks "L3RR1" first, so the first remover is shown.
         PlayerPrefs.SetInt("L3RR1", 1);
-        PlayerPrefs.SetInt("L3RR2", 0);
     }
     public void RustRemover2()
     {

@@ -12,10 +12,9 @@ public class RustRemover : MonoBehaviour {
         More.SetActive(true);
         RustPannel.SetActive(false);
         RustRem.SetActive(true);
-        // Only one of RR1 and RR2 is 1. RustRemoverPlayerPref shows the matching remover and
-        // checks RR1 first.
+        // RR2 stays as it is: it also marks the second remover as unlocked. RustRemoverPlayerPref
+        // checks RR1 first, so the first remover is shown.
         PlayerPrefs.SetInt("RR1", 1);
-        PlayerPrefs.SetInt("RR2", 0);
 
     }
     public void RustRemover2()

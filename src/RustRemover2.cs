@@ -12,10 +12,9 @@ public class RustRemover2 : MonoBehaviour {
         More.SetActive(true);
         RustPannel.SetActive(false);
         RustRem.SetActive(true);
-        // Only one of 2RR1 and 2RR2 is 1. RustRemoverPlayerPrefs2 shows the matching remover and
-        // checks 2RR1 first.
+        // 2RR2 stays as it is: it also marks the second remover as unlocked.
+        // RustRemoverPlayerPrefs2 checks 2RR1 first, so the first remover is shown.
         PlayerPrefs.SetInt("2RR1", 1);
-        PlayerPrefs.SetInt("2RR2", 0);
 
     }
     public void RustRemover_2()

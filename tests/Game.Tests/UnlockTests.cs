@@ -86,6 +86,28 @@ public class UnlockTests
 		Assert.False(ad.L2.activeSelf);
 	}
 
+	/// <summary>The second rust remover, once unlocked, stays unlocked when the first is picked, and on
+	/// the next load.</summary>
+	[Theory]
+	[InlineData(typeof(RustRemover), "RustRemover1", typeof(RustRemoverPannel_RAds), "RR")]
+	[InlineData(typeof(RustRemover2), "RustRemover_1", typeof(RustRemoverPannel2_RAds), "2RR")]
+	[InlineData(typeof(L2RustRemover), "RustRemover1", typeof(L2RustRemoverPannel_RAds), "L2RR")]
+	[InlineData(typeof(L2RustRemover2), "RustRemover_1", typeof(L2RustRemoverPannel2_RAds), "L22RR")]
+	[InlineData(typeof(L3RustRemover), "RustRemover1", typeof(L3RustRemoverPannel_RAds), "L3RR")]
+	public void RustRemoverUnlockOutlastsPickingTheFirstRemover(Type pickerType, string pick, Type adType, string key)
+	{
+		dynamic ad = Host.Make(adType);
+		Host.Frames(Host.Step);
+		ad.Button2();
+		pickerType.GetMethod(pick).Invoke(Host.Make(pickerType), null);
+		Assert.Equal((1, 1), (PlayerPrefs.GetInt(key + 1), PlayerPrefs.GetInt(key + 2)));
+
+		Host.Load("Level");
+		ad = Host.Make(adType);
+		Host.Frames(Host.Step);
+		Assert.False(ad.L2.activeSelf);
+	}
+
 	[Theory]
 	[InlineData(typeof(Point2), 2, 1.5f)]
 	[InlineData(typeof(Point3), 3, 1.5f)]
